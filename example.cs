@@ -1,0 +1,4 @@
+#:project src
+MyAdvertise.Instance.initBanner();
+MyAdvertise.Instance.initInterstitial();
+MyAdvertise.Instance.ShowInterstitial();
