@@ -29,6 +29,6 @@ public class AdTests
 		Assert.Equal("", output.ToString());
 		ads.initInterstitial();
 		ads.ShowInterstitial();
-		Assert.Equal("interstitial YOUR_INTERSTITIAL_AD_UNIT_ID\n", output.ToString());
+		Assert.Equal("destroy unloaded\ninterstitial YOUR_INTERSTITIAL_AD_UNIT_ID\n", output.ToString());
 	}
 }

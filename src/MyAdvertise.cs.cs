@@ -43,6 +43,7 @@ public class MyAdvertise
 	public void initInterstitial()
 	{
 		//interstitial
+		if(interstitial!=null) interstitial.Destroy();
 		interstitial = new InterstitialAd(adUnit_Id_interstitial); 
 		AdRequest request2 = new AdRequest.Builder().Build(); 
 		interstitial.LoadAd(request2); 

@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine and the Google Mobile Ads plugin: serves no ads, prints each one.
+// Stand-in for Unity and the ad plugin: serves no ads, prints each one.
 namespace UnityEngine
 {
 }
@@ -28,5 +28,6 @@ namespace GoogleMobileAds.Api
 		public void LoadAd(AdRequest request) { loaded = true; }
 		public bool IsLoaded() { return loaded; }
 		public void Show() { Console.WriteLine("interstitial " + adUnitId); }
+		public void Destroy() { Console.WriteLine("destroy " + adUnitId); }
 	}
 }
