@@ -45,8 +45,8 @@ public class MyAdvertise
 		//interstitial
 		if(interstitial!=null) interstitial.Destroy();
 		interstitial = new InterstitialAd(adUnit_Id_interstitial); 
-		AdRequest request2 = new AdRequest.Builder().Build(); 
-		interstitial.LoadAd(request2); 
+		AdRequest request = new AdRequest.Builder().Build(); 
+		interstitial.LoadAd(request); 
 		
 	}
 
